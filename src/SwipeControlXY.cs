@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class SwipeControlXY : MonoBehaviour {
+	public static bool flagSwipePravo, flagSwipeLevo;
+}
