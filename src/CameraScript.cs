@@ -13,7 +13,7 @@ public class CameraScript : MonoBehaviour {
 		Vector3 v3 = new Vector3 (player.transform.position.x, player.transform.position.y + 0.6f, player.transform.position.z);
 		transform.LookAt (v3);
 		// Closes 3*deltaTime of the gap per frame, about 5% at 60 fps.
-		transform.position = Vector3.Lerp (transform.position, new Vector3 (camerapos.transform.position.x, camerapos.transform.position.y, camerapos.transform.position.z), 3f * Time.deltaTime);
+		transform.position = Vector3.Lerp (transform.position, camerapos.transform.position, 3f * Time.deltaTime);
 		if (SwipeControlXY.flagSwipePravo || SwipeControlXY.flagSwipeLevo) {
 			// Runs after LookAt, so during a swipe each frame's aim is pulled partly toward the
 			// marker's rotation.
