@@ -10,8 +10,7 @@ public class CameraScript : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		Vector3 v3 = new Vector3 (player.transform.position.x, player.transform.position.y + 0.6f, player.transform.position.z);
-		transform.LookAt (v3);
+		transform.LookAt (new Vector3 (player.transform.position.x, player.transform.position.y + 0.6f, player.transform.position.z));
 		// Closes 3*deltaTime of the gap per frame, about 5% at 60 fps.
 		transform.position = Vector3.Lerp (transform.position, camerapos.transform.position, 3f * Time.deltaTime);
 		if (SwipeControlXY.flagSwipePravo || SwipeControlXY.flagSwipeLevo) {
